@@ -37,7 +37,7 @@ namespace SkladovyTerminal.Tests {
             StoreLocalDataSet clone = Assert.IsType<StoreLocalDataSet>(Store.Filled().Clone());
 
             Assert.All(new DataTable[] { clone.oddeleni, clone.zboziOld, clone.zbozi, clone.dodavatele_rv, clone.dodavatele, clone.dodaci_listy, clone.dodaci_listy_polozky, clone.prijemky_polozky, clone.prijemky }, table => {
-                Assert.NotNull(table);
+                Assert.Same(clone.Tables[table.TableName], table);
                 Assert.Equal(0, table.Rows.Count);
             });
             clone.oddeleni.AddoddeleniRow(2, "02", "Drogerie");
