@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Xml;
 
 namespace SkladovyTerminal.Example {
@@ -14,7 +15,7 @@ namespace SkladovyTerminal.Example {
             try {
                 store.ReadXml(args[0]);
             }
-            catch (Exception e) when (e is DataException || e is FormatException || e is XmlException) {
+            catch (Exception e) when (e is DataException || e is FormatException || e is XmlException || e is IOException) {
                 Console.WriteLine(e.Message);
                 return 1;
             }
@@ -25,7 +26,13 @@ namespace SkladovyTerminal.Example {
                 }
             }
             if (args.Length > 1) {
-                store.WriteXml(args[1], XmlWriteMode.WriteSchema);
+                try {
+                    store.WriteXml(args[1], XmlWriteMode.WriteSchema);
+                }
+                catch (IOException e) {
+                    Console.WriteLine(e.Message);
+                    return 1;
+                }
             }
             return 0;
         }

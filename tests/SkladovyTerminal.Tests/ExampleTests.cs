@@ -30,5 +30,16 @@ namespace SkladovyTerminal.Tests {
             Assert.Equal(1, Program.Main(new[] { input }));
             Assert.Contains("constraints", printed.ToString());
         }
+
+        [Fact]
+        public void ExampleReportsAFileItCannotReadOrWriteWithExitCodeOne() {
+            string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            StringWriter printed = new StringWriter();
+            Console.SetOut(printed);
+
+            Assert.Equal(1, Program.Main(new[] { missing + ".xml" }));
+            Assert.Equal(1, Program.Main(new[] { "sample.xml", Path.Combine(missing, "out.xml") }));
+            Assert.Contains(missing, printed.ToString());
+        }
     }
 }
